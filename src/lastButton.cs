@@ -1,0 +1,15 @@
+using System;
+using Boo.Lang.Runtime;
+using Boo.Lang.Builtins;
+using UnityEngine;
+
+/// <summary>
+/// Jumps to the navScript's lastIndex, read from the parent object.
+/// </summary>
+[Serializable]
+public class lastButton : MonoBehaviour
+{
+    public virtual void OnMouseDown() {
+        ((navScript)transform.parent.GetComponent(typeof(navScript))).gotoAndStop(((navScript)transform.parent.GetComponent(typeof(navScript))).lastIndex);
+    }
+}

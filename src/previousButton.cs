@@ -1,0 +1,15 @@
+using System;
+using Boo.Lang.Runtime;
+using Boo.Lang.Builtins;
+using UnityEngine;
+
+/// <summary>
+/// Steps back via the parent's navScript; it ignores clicks on the first scene.
+/// </summary>
+[Serializable]
+public class previousButton : MonoBehaviour
+{
+    public virtual void OnMouseDown() {
+        ((navScript)transform.parent.GetComponent(typeof(navScript))).prevFrame();
+    }
+}
