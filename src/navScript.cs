@@ -46,13 +46,13 @@ public class navScript : MonoBehaviour
         // Keeps the parent, which the button scripts look up, alive across scene loads.
         UnityEngine.Object.DontDestroyOnLoad(transform.parent);
     }
-    public virtual void gotoAndStop(int newHash) {
+    public virtual void gotoAndStop(int newIndex) {
         // An index with no entry gives a null scene name.
-        string sceneName = RuntimeServices.Coerce(sceneNameHash[newHash], typeof(string)) as string;
+        string sceneName = RuntimeServices.Coerce(sceneNameHash[newIndex], typeof(string)) as string;
         Application.LoadLevel(sceneName);
         // currentIndex changes only after the load call, so the bounds checks compare against the
         // index shown.
-        currentIndex = newHash;
+        currentIndex = newIndex;
     }
     public virtual void nextFrame() {
         // At lastIndex (5) this does nothing.
