@@ -39,7 +39,7 @@ public class navScript : MonoBehaviour
         // Assumes keys run contiguously from 1, so five entries give lastIndex 5.
         lastIndex = sceneNameHash.Count;
         gotoAndStop(currentIndex);
-        changeAlpha(this.firstButton, 0.2f);
+        changeAlpha(this.firstButton, alphaInactive);
     }
     public virtual void Update() {}
     public virtual void Awake() {
