@@ -1,6 +1,4 @@
 using System;
-using Boo.Lang.Runtime;
-using Boo.Lang.Builtins;
 using UnityEngine;
 
 /// <summary>

@@ -1,7 +1,6 @@
 using System;
 using System.Collections;
 using Boo.Lang.Runtime;
-using Boo.Lang.Builtins;
 using UnityEngine;
 
 [Serializable]

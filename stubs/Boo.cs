@@ -1,10 +1,6 @@
 // Stand-in for Boo's runtime (Boo.Lang), which no registry serves: only what src/ uses.
 using System;
 
-namespace Boo.Lang.Builtins
-{
-}
-
 namespace Boo.Lang.Runtime
 {
     public static class RuntimeServices
